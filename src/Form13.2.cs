@@ -10,7 +10,7 @@ using System.Windows.Forms;
 namespace taldarel
 {
     [DesignerGenerated]
-    public class Form13 : Form
+    public partial class Form13 : Form
     {
         private string d;
 
@@ -39,6 +39,34 @@ namespace taldarel
         private string c12;
 
         private string c13;
+
+        public Form13()
+        {
+            this.InitializeComponent();
+            this.TextBox6.TextChanged += new EventHandler(this.TextBox6_TextChanged);
+            this.TextBox11.TextChanged += new EventHandler(this.TextBox11_TextChanged);
+            this.TextBox18.TextChanged += new EventHandler(this.TextBox18_TextChanged);
+            this.TextBox25.TextChanged += new EventHandler(this.TextBox25_TextChanged);
+            this.TextBox59.TextChanged += new EventHandler(this.TextBox59_TextChanged);
+            this.TextBox54.TextChanged += new EventHandler(this.TextBox54_TextChanged);
+            this.TextBox47.TextChanged += new EventHandler(this.TextBox47_TextChanged);
+            this.TextBox91.TextChanged += new EventHandler(this.TextBox91_TextChanged);
+            this.TextBox86.TextChanged += new EventHandler(this.TextBox86_TextChanged);
+            this.TextBox79.TextChanged += new EventHandler(this.TextBox79_TextChanged);
+            this.TextBox72.TextChanged += new EventHandler(this.TextBox72_TextChanged);
+            this.TextBox101.TextChanged += new EventHandler(this.TextBox101_TextChanged);
+            this.TextBox109.TextChanged += new EventHandler(this.TextBox109_TextChanged);
+            this.TextBox126.TextChanged += new EventHandler(this.TextBox126_TextChanged);
+            this.TextBox181.TextChanged += new EventHandler(this.TextBox181_TextChanged);
+            this.Button20.Click += new EventHandler(this.Button20_Click);
+            this.Button21.Click += new EventHandler(this.Button21_Click);
+            this.Button22.Click += new EventHandler(this.Button22_Click);
+            this.Button23.Click += new EventHandler(this.Button23_Click);
+            this.Button26.Click += new EventHandler(this.Button26_Click);
+            this.Button27.Click += new EventHandler(this.Button27_Click);
+            this.Button6.Click += new EventHandler(this.Button6_Click);
+            this.Button17.Click += new EventHandler(this.Button17_Click);
+        }
 
         internal virtual TextBox TextBox120 { get; set; }
 
@@ -109,6 +137,370 @@ namespace taldarel
         internal virtual TextBox TextBox201 { get; set; }
 
         internal virtual TextBox TextBox200 { get; set; }
+
+        internal virtual Button Button6 { get; set; }
+
+        internal virtual Label Label22 { get; set; }
+
+        internal virtual TextBox TextBox121 { get; set; }
+
+        internal virtual Label Label13 { get; set; }
+
+        internal virtual Label Label29 { get; set; }
+
+        internal virtual Label Label25 { get; set; }
+
+        internal virtual Label Label23 { get; set; }
+
+        internal virtual Label Label24 { get; set; }
+
+        internal virtual TextBox TextBox128 { get; set; }
+
+        internal virtual TextBox TextBox129 { get; set; }
+
+        internal virtual TextBox TextBox111 { get; set; }
+
+        internal virtual TextBox TextBox112 { get; set; }
+
+        internal virtual TextBox TextBox103 { get; set; }
+
+        internal virtual TextBox TextBox104 { get; set; }
+
+        internal virtual Label Label20 { get; set; }
+
+        internal virtual Label Label19 { get; set; }
+
+        internal virtual Label Label18 { get; set; }
+
+        internal virtual Label Label17 { get; set; }
+
+        internal virtual TextBox TextBox74 { get; set; }
+
+        internal virtual TextBox TextBox75 { get; set; }
+
+        internal virtual TextBox TextBox81 { get; set; }
+
+        internal virtual TextBox TextBox82 { get; set; }
+
+        internal virtual TextBox TextBox88 { get; set; }
+
+        internal virtual TextBox TextBox89 { get; set; }
+
+        internal virtual TextBox TextBox95 { get; set; }
+
+        internal virtual TextBox TextBox96 { get; set; }
+
+        internal virtual Label Label14 { get; set; }
+
+        internal virtual Label Label15 { get; set; }
+
+        internal virtual Label Label16 { get; set; }
+
+        internal virtual TextBox TextBox49 { get; set; }
+
+        internal virtual TextBox TextBox50 { get; set; }
+
+        internal virtual TextBox TextBox56 { get; set; }
+
+        internal virtual TextBox TextBox57 { get; set; }
+
+        internal virtual TextBox TextBox63 { get; set; }
+
+        internal virtual TextBox TextBox64 { get; set; }
+
+        internal virtual Label Label12 { get; set; }
+
+        internal virtual Label Label11 { get; set; }
+
+        internal virtual Label Label10 { get; set; }
+
+        internal virtual Label Label9 { get; set; }
+
+        internal virtual TextBox TextBox27 { get; set; }
+
+        internal virtual TextBox TextBox28 { get; set; }
+
+        internal virtual TextBox TextBox20 { get; set; }
+
+        internal virtual TextBox TextBox21 { get; set; }
+
+        internal virtual TextBox TextBox9 { get; set; }
+
+        internal virtual TextBox TextBox8 { get; set; }
+
+        internal virtual Button Button1 { get; set; }
+
+        internal virtual Label Label2 { get; set; }
+
+        internal virtual Label Label1 { get; set; }
+
+        internal virtual TextBox TextBox2 { get; set; }
+
+        internal virtual TextBox TextBox1 { get; set; }
+
+        internal virtual LinkLabel LinkLabel1 { get; set; }
+
+        internal virtual Label Label21 { get; set; }
+
+        internal virtual TextBox TextBox117 { get; set; }
+
+        internal virtual TextBox TextBox116 { get; set; }
+
+        internal virtual TextBox TextBox115 { get; set; }
+
+        internal virtual TextBox TextBox114 { get; set; }
+
+        internal virtual TextBox TextBox43 { get; set; }
+
+        internal virtual TextBox TextBox42 { get; set; }
+
+        internal virtual TextBox TextBox41 { get; set; }
+
+        internal virtual TextBox TextBox40 { get; set; }
+
+        internal virtual TextBox TextBox39 { get; set; }
+
+        internal virtual TextBox TextBox38 { get; set; }
+
+        internal virtual TextBox TextBox37 { get; set; }
+
+        internal virtual TextBox TextBox33 { get; set; }
+
+        internal virtual TextBox TextBox191 { get; set; }
+
+        internal virtual TextBox TextBox190 { get; set; }
+
+        internal virtual TextBox TextBox189 { get; set; }
+
+        internal virtual Label Label28 { get; set; }
+
+        internal virtual Label Label27 { get; set; }
+
+        internal virtual TextBox TextBox176 { get; set; }
+
+        internal virtual TextBox TextBox177 { get; set; }
+
+        internal virtual TextBox TextBox178 { get; set; }
+
+        internal virtual TextBox TextBox179 { get; set; }
+
+        internal virtual TextBox TextBox180 { get; set; }
+
+        internal virtual TextBox TextBox182 { get; set; }
+
+        internal virtual TextBox TextBox183 { get; set; }
+
+        internal virtual TextBox TextBox184 { get; set; }
+
+        internal virtual TextBox TextBox185 { get; set; }
+
+        internal virtual TextBox TextBox186 { get; set; }
+
+        internal virtual TextBox TextBox187 { get; set; }
+
+        internal virtual TextBox TextBox188 { get; set; }
+
+        internal virtual TextBox TextBox159 { get; set; }
+
+        internal virtual TextBox TextBox160 { get; set; }
+
+        internal virtual TextBox TextBox161 { get; set; }
+
+        internal virtual TextBox TextBox162 { get; set; }
+
+        internal virtual TextBox TextBox163 { get; set; }
+
+        internal virtual TextBox TextBox165 { get; set; }
+
+        internal virtual TextBox TextBox166 { get; set; }
+
+        internal virtual TextBox TextBox167 { get; set; }
+
+        internal virtual TextBox TextBox168 { get; set; }
+
+        internal virtual TextBox TextBox169 { get; set; }
+
+        internal virtual TextBox TextBox170 { get; set; }
+
+        internal virtual TextBox TextBox171 { get; set; }
+
+        internal virtual Label Label26 { get; set; }
+
+        internal virtual TextBox TextBox142 { get; set; }
+
+        internal virtual TextBox TextBox143 { get; set; }
+
+        internal virtual TextBox TextBox144 { get; set; }
+
+        internal virtual TextBox TextBox145 { get; set; }
+
+        internal virtual TextBox TextBox146 { get; set; }
+
+        internal virtual TextBox TextBox148 { get; set; }
+
+        internal virtual TextBox TextBox149 { get; set; }
+
+        internal virtual TextBox TextBox150 { get; set; }
+
+        internal virtual TextBox TextBox151 { get; set; }
+
+        internal virtual TextBox TextBox152 { get; set; }
+
+        internal virtual TextBox TextBox153 { get; set; }
+
+        internal virtual TextBox TextBox154 { get; set; }
+
+        internal virtual Button Button18 { get; set; }
+
+        internal virtual TextBox TextBox123 { get; set; }
+
+        internal virtual Button Button16 { get; set; }
+
+        internal virtual TextBox TextBox113 { get; set; }
+
+        internal virtual Button Button15 { get; set; }
+
+        internal virtual TextBox TextBox106 { get; set; }
+
+        internal virtual Button Button14 { get; set; }
+
+        internal virtual TextBox TextBox98 { get; set; }
+
+        internal virtual Button Button10 { get; set; }
+
+        internal virtual Button Button11 { get; set; }
+
+        internal virtual Button Button12 { get; set; }
+
+        internal virtual TextBox TextBox69 { get; set; }
+
+        internal virtual TextBox TextBox76 { get; set; }
+
+        internal virtual TextBox TextBox83 { get; set; }
+
+        internal virtual TextBox TextBox90 { get; set; }
+
+        internal virtual Button Button13 { get; set; }
+
+        internal virtual Button Button7 { get; set; }
+
+        internal virtual Button Button8 { get; set; }
+
+        internal virtual TextBox TextBox44 { get; set; }
+
+        internal virtual TextBox TextBox51 { get; set; }
+
+        internal virtual TextBox TextBox58 { get; set; }
+
+        internal virtual Button Button9 { get; set; }
+
+        internal virtual Button Button5 { get; set; }
+
+        internal virtual Button Button4 { get; set; }
+
+        internal virtual Button Button3 { get; set; }
+
+        internal virtual TextBox TextBox22 { get; set; }
+
+        internal virtual TextBox TextBox15 { get; set; }
+
+        internal virtual TextBox TextBox14 { get; set; }
+
+        internal virtual Label Label7 { get; set; }
+
+        internal virtual TextBox TextBox7 { get; set; }
+
+        internal virtual Label Label6 { get; set; }
+
+        internal virtual Button Button2 { get; set; }
+
+        internal virtual Label Label30 { get; set; }
+
+        internal virtual TextBox TextBox122 { get; set; }
+
+        internal virtual TextBox TextBox125 { get; set; }
+
+        internal virtual TextBox TextBox105 { get; set; }
+
+        internal virtual TextBox TextBox108 { get; set; }
+
+        internal virtual TextBox TextBox97 { get; set; }
+
+        internal virtual TextBox TextBox100 { get; set; }
+
+        internal virtual TextBox TextBox65 { get; set; }
+
+        internal virtual TextBox TextBox66 { get; set; }
+
+        internal virtual TextBox TextBox67 { get; set; }
+
+        internal virtual TextBox TextBox68 { get; set; }
+
+        internal virtual TextBox TextBox71 { get; set; }
+
+        internal virtual TextBox TextBox78 { get; set; }
+
+        internal virtual TextBox TextBox85 { get; set; }
+
+        internal virtual TextBox TextBox93 { get; set; }
+
+        internal virtual TextBox TextBox34 { get; set; }
+
+        internal virtual TextBox TextBox35 { get; set; }
+
+        internal virtual TextBox TextBox36 { get; set; }
+
+        internal virtual TextBox TextBox46 { get; set; }
+
+        internal virtual TextBox TextBox53 { get; set; }
+
+        internal virtual TextBox TextBox61 { get; set; }
+
+        internal virtual Label Label8 { get; set; }
+
+        internal virtual TextBox TextBox29 { get; set; }
+
+        internal virtual TextBox TextBox30 { get; set; }
+
+        internal virtual TextBox TextBox31 { get; set; }
+
+        internal virtual TextBox TextBox32 { get; set; }
+
+        internal virtual TextBox TextBox24 { get; set; }
+
+        internal virtual TextBox TextBox17 { get; set; }
+
+        internal virtual TextBox TextBox12 { get; set; }
+
+        internal virtual Label Label4 { get; set; }
+
+        internal virtual TextBox TextBox4 { get; set; }
+
+        internal virtual Label Label31 { get; set; }
+
+        internal virtual Button Button17 { get; set; }
+
+        internal virtual Button Button19 { get; set; }
+
+        internal virtual TextBox TextBox174 { get; set; }
+
+        internal virtual Label Label33 { get; set; }
+
+        internal virtual Label Label34 { get; set; }
+
+        internal virtual Button Button23 { get; set; }
+
+        internal virtual Button Button22 { get; set; }
+
+        internal virtual Button Button21 { get; set; }
+
+        internal virtual Button Button20 { get; set; }
+
+        internal virtual Button Button26 { get; set; }
+
+        internal virtual Button Button27 { get; set; }
+
+        internal virtual TextBox TextBox202 { get; set; }
 
         private void TextBox109_TextChanged(object sender, EventArgs e)
         {
@@ -490,6 +882,16 @@ namespace taldarel
         private void Button27_Click(object sender, EventArgs e)
         {
             Process.Start("C:\\Users\\Public\\Pictures");
+        }
+
+        private void Button6_Click(object sender, EventArgs e)
+        {
+            new Form1().Show();
+        }
+
+        private void Button17_Click(object sender, EventArgs e)
+        {
+            new Form2().Show();
         }
     }
 }

@@ -1,0 +1,17 @@
+using System.Linq;
+using Xunit;
+
+namespace taldarel.Tests
+{
+    public class Form2Tests : FormTest
+    {
+        [Fact]
+        public void SlicesButtonOpensForm2WhosePowerFillsEachRow()
+        {
+            Form2 slices = Open<Form2>("Button17");
+            Assert.True(slices.Visible);
+            Assert.Equal(60, slices.Controls.Count);
+            AssertLookups(slices, Rows.Take(12).ToArray());
+        }
+    }
+}
