@@ -6,6 +6,8 @@ namespace taldarel
     {
         private void TextBox59_TextChanged(System.Object sender, System.EventArgs e)
         {
+            if (!Versioned.IsNumeric(this.TextBox59.Text))
+                return;
             if (Conversions.ToDouble(this.TextBox59.Text) == 0d)
             {
                 this.TextBox150.Text = StringType.FromObject(0);
@@ -101,6 +103,8 @@ namespace taldarel
 
         private void TextBox54_TextChanged(System.Object sender, System.EventArgs e)
         {
+            if (!Versioned.IsNumeric(this.TextBox54.Text))
+                return;
             if (Conversions.ToDouble(this.TextBox54.Text) == 0d)
             {
                 this.TextBox149.Text = StringType.FromObject(0);
@@ -196,6 +200,8 @@ namespace taldarel
 
         private void TextBox47_TextChanged(System.Object sender, System.EventArgs e)
         {
+            if (!Versioned.IsNumeric(this.TextBox47.Text))
+                return;
             if (Conversions.ToDouble(this.TextBox47.Text) == 0d)
             {
                 this.TextBox148.Text = StringType.FromObject(0);
@@ -291,6 +297,8 @@ namespace taldarel
 
         private void TextBox91_TextChanged(System.Object sender, System.EventArgs e)
         {
+            if (!Versioned.IsNumeric(this.TextBox91.Text))
+                return;
             if (Conversions.ToDouble(this.TextBox91.Text) == 0d)
             {
                 this.TextBox146.Text = StringType.FromObject(0);

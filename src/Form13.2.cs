@@ -504,6 +504,8 @@ namespace taldarel
 
         private void TextBox109_TextChanged(object sender, EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox109.Text))
+                return;
             if (Conversions.ToDouble(TextBox109.Text) == 0.0)
             {
                 TextBox141.Text = Conversions.ToString(0);
@@ -599,6 +601,8 @@ namespace taldarel
 
         private void TextBox126_TextChanged(object sender, EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox126.Text))
+                return;
             if (Conversions.ToDouble(TextBox126.Text) == 0.0)
             {
                 TextBox139.Text = Conversions.ToString(0);
@@ -696,6 +700,8 @@ namespace taldarel
         {
             c1 = TextBox192.Text;
             c2 = TextBox181.Text;
+            if (!Versioned.IsNumeric(c1) || !Versioned.IsNumeric(c2))
+                return;
             c3 = Conversions.ToString(Conversions.ToDouble(c1) * Conversions.ToDouble(c2));
             TextBox196.Text = c3;
             c4 = Conversions.ToString(Conversion.Val(TextBox196.Text) + Conversion.Val(TextBox120.Text));
@@ -721,6 +727,8 @@ namespace taldarel
         {
             c5 = TextBox193.Text;
             c2 = TextBox181.Text;
+            if (!Versioned.IsNumeric(c5) || !Versioned.IsNumeric(c2))
+                return;
             c6 = Conversions.ToString(Conversions.ToDouble(c5) * Conversions.ToDouble(c2));
             TextBox197.Text = c6;
             c7 = Conversions.ToString(Conversion.Val(TextBox197.Text) + Conversion.Val(TextBox120.Text));
@@ -746,6 +754,8 @@ namespace taldarel
         {
             c8 = TextBox194.Text;
             c2 = TextBox181.Text;
+            if (!Versioned.IsNumeric(c8) || !Versioned.IsNumeric(c2))
+                return;
             c9 = Conversions.ToString(Conversions.ToDouble(c8) * Conversions.ToDouble(c2));
             TextBox198.Text = c9;
             c10 = Conversions.ToString(Conversion.Val(TextBox198.Text) + Conversion.Val(TextBox120.Text));
@@ -771,6 +781,8 @@ namespace taldarel
         {
             c11 = TextBox195.Text;
             c2 = TextBox181.Text;
+            if (!Versioned.IsNumeric(c11) || !Versioned.IsNumeric(c2))
+                return;
             c12 = Conversions.ToString(Conversions.ToDouble(c11) * Conversions.ToDouble(c2));
             TextBox199.Text = c12;
             c13 = Conversions.ToString(Conversion.Val(TextBox199.Text) + Conversion.Val(TextBox120.Text));
@@ -794,6 +806,8 @@ namespace taldarel
 
         private void TextBox181_TextChanged(object sender, EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox181.Text))
+                return;
             if (Conversions.ToDouble(TextBox181.Text) >= 16.0)
             {
                 TextBox181.Text = Conversions.ToString(1);
@@ -808,72 +822,72 @@ namespace taldarel
 
         private void Button26_Click(object sender, EventArgs e)
         {
-            if (Conversions.ToBoolean(TextBox6.Text))
+            if (Conversion.Val(TextBox6.Text) != 0)
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
             else
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 
-            if (Conversions.ToBoolean(TextBox11.Text))
+            if (Conversion.Val(TextBox11.Text) != 0)
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
             else
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 
-            if (Conversions.ToBoolean(TextBox18.Text))
+            if (Conversion.Val(TextBox18.Text) != 0)
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
             else
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 
-            if (Conversions.ToBoolean(TextBox25.Text))
+            if (Conversion.Val(TextBox25.Text) != 0)
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
             else
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 
-            if (Conversions.ToBoolean(TextBox59.Text))
+            if (Conversion.Val(TextBox59.Text) != 0)
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
             else
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 
-            if (Conversions.ToBoolean(TextBox54.Text))
+            if (Conversion.Val(TextBox54.Text) != 0)
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
             else
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 
-            if (Conversions.ToBoolean(TextBox47.Text))
+            if (Conversion.Val(TextBox47.Text) != 0)
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
             else
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 
-            if (Conversions.ToBoolean(TextBox91.Text))
+            if (Conversion.Val(TextBox91.Text) != 0)
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
             else
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 
-            if (Conversions.ToBoolean(TextBox86.Text))
+            if (Conversion.Val(TextBox86.Text) != 0)
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
             else
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 
-            if (Conversions.ToBoolean(TextBox79.Text))
+            if (Conversion.Val(TextBox79.Text) != 0)
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
             else
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 
-            if (Conversions.ToBoolean(TextBox72.Text))
+            if (Conversion.Val(TextBox72.Text) != 0)
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
             else
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 
-            if (Conversions.ToBoolean(TextBox101.Text))
+            if (Conversion.Val(TextBox101.Text) != 0)
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
             else
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 
-            if (Conversions.ToBoolean(TextBox109.Text))
+            if (Conversion.Val(TextBox109.Text) != 0)
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
             else
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 
-            if (Conversions.ToBoolean(TextBox126.Text))
+            if (Conversion.Val(TextBox126.Text) != 0)
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
             else
                 TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));

@@ -12,6 +12,8 @@ namespace taldarel
 
         private void TextBox86_TextChanged(object sender, System.EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox86.Text))
+                return;
             if (Conversions.ToDouble(TextBox86.Text) == 0d)
             {
                 TextBox145.Text = Conversions.ToString(0);
@@ -111,6 +113,8 @@ namespace taldarel
 
         private void TextBox79_TextChanged(object sender, System.EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox79.Text))
+                return;
             if (Conversions.ToDouble(TextBox79.Text) == 0d)
             {
                 TextBox144.Text = Conversions.ToString(0);
@@ -208,6 +212,8 @@ namespace taldarel
 
         private void TextBox72_TextChanged(object sender, System.EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox72.Text))
+                return;
             if (Conversions.ToDouble(TextBox72.Text) == 0d)
             {
                 TextBox143.Text = Conversions.ToString(0);
@@ -305,6 +311,8 @@ namespace taldarel
 
         private void TextBox101_TextChanged(object sender, System.EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox101.Text))
+                return;
             if (Conversions.ToDouble(TextBox101.Text) == 0d)
             {
                 TextBox142.Text = Conversions.ToString(0);

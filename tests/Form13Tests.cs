@@ -52,6 +52,19 @@ namespace taldarel.Tests
         }
 
         [Fact]
+        public void EmptyBoxesCountAsNoRadiatorAndLeaveTheOfferAlone()
+        {
+            foreach (int[] row in Rows)
+                Set(Main, "TextBox" + row[0], "");
+            Set(Main, "TextBox126", "250");
+            Set(Main, "TextBox181", "");
+            Click(Main, "Button20");
+            Click(Main, "Button26");
+            Assert.Equal("1", Get(Main, "TextBox181"));
+            Assert.Equal("", Get(Main, "TextBox196"));
+        }
+
+        [Fact]
         public void CountFallsBackToOneAtSixteen()
         {
             Set(Main, "TextBox181", "15");
