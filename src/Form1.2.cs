@@ -9,6 +9,8 @@ namespace taldarel
     {
         private void TextBox25_TextChanged(object sender, EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox25.Text))
+                return;
             if (Conversions.ToDouble(TextBox25.Text) == 0d)
             {
                 TextBox151.Text = Conversions.ToString(0);
@@ -104,6 +106,8 @@ namespace taldarel
 
         private void TextBox59_TextChanged(object sender, EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox59.Text))
+                return;
             if (Conversions.ToDouble(TextBox59.Text) == 0d)
             {
                 TextBox150.Text = Conversions.ToString(0);
@@ -199,6 +203,8 @@ namespace taldarel
 
         private void TextBox54_TextChanged(object sender, EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox54.Text))
+                return;
             if (Conversions.ToDouble(TextBox54.Text) == 0d)
             {
                 TextBox149.Text = Conversions.ToString(0);
@@ -294,6 +300,8 @@ namespace taldarel
 
         private void TextBox47_TextChanged(object sender, EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox47.Text))
+                return;
             if (Conversions.ToDouble(TextBox47.Text) == 0d)
             {
                 TextBox148.Text = Conversions.ToString(0);

@@ -12,98 +12,98 @@ namespace taldarel
 	{
 		private void Button26_Click(System.Object sender, System.EventArgs e)
 		{
-			if (Conversions.ToBoolean(TextBox6.Text))
+			if (Conversion.Val(TextBox6.Text) != 0)
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
 			else
 			{
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 			}
 
-			if (Conversions.ToBoolean(TextBox11.Text))
+			if (Conversion.Val(TextBox11.Text) != 0)
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
 			else
 			{
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 			}
 
-			if (Conversions.ToBoolean(TextBox18.Text))
+			if (Conversion.Val(TextBox18.Text) != 0)
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
 			else
 			{
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 			}
 
-			if (Conversions.ToBoolean(TextBox25.Text))
+			if (Conversion.Val(TextBox25.Text) != 0)
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
 			else
 			{
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 			}
 
-			if (Conversions.ToBoolean(TextBox59.Text))
+			if (Conversion.Val(TextBox59.Text) != 0)
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
 			else
 			{
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 			}
 
-			if (Conversions.ToBoolean(TextBox54.Text))
+			if (Conversion.Val(TextBox54.Text) != 0)
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
 			else
 			{
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 			}
 
-			if (Conversions.ToBoolean(TextBox47.Text))
+			if (Conversion.Val(TextBox47.Text) != 0)
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
 			else
 			{
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 			}
 
-			if (Conversions.ToBoolean(TextBox91.Text))
+			if (Conversion.Val(TextBox91.Text) != 0)
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
 			else
 			{
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 			}
 
-			if (Conversions.ToBoolean(TextBox86.Text))
+			if (Conversion.Val(TextBox86.Text) != 0)
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
 			else
 			{
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 			}
 
-			if (Conversions.ToBoolean(TextBox79.Text))
+			if (Conversion.Val(TextBox79.Text) != 0)
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
 			else
 			{
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 			}
 
-			if (Conversions.ToBoolean(TextBox72.Text))
+			if (Conversion.Val(TextBox72.Text) != 0)
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
 			else
 			{
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 			}
 
-			if (Conversions.ToBoolean(TextBox101.Text))
+			if (Conversion.Val(TextBox101.Text) != 0)
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
 			else
 			{
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 			}
 
-			if (Conversions.ToBoolean(TextBox109.Text))
+			if (Conversion.Val(TextBox109.Text) != 0)
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
 			else
 			{
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox201.Text));
 			}
 
-			if (Conversions.ToBoolean(TextBox126.Text))
+			if (Conversion.Val(TextBox126.Text) != 0)
 				TextBox181.Text = Conversions.ToString(Conversion.Val(TextBox181.Text) + Conversions.ToDouble(TextBox200.Text));
 			else
 			{

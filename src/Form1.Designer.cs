@@ -895,6 +895,8 @@ namespace taldarel
 
         private void TextBox91_TextChanged(object sender, EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox91.Text))
+                return;
             if (Conversions.ToDouble(TextBox91.Text) == 0.0)
             {
                 TextBox146.Text = Conversions.ToString(0);
@@ -988,6 +990,8 @@ namespace taldarel
 
         private void TextBox86_TextChanged(object sender, EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox86.Text))
+                return;
             if (Conversions.ToDouble(TextBox86.Text) == 0.0)
             {
                 TextBox145.Text = Conversions.ToString(0);
@@ -1081,6 +1085,8 @@ namespace taldarel
         }
         private void TextBox79_TextChanged(object sender, EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox79.Text))
+                return;
             if (Conversions.ToDouble(TextBox79.Text) == 0.0)
             {
                 TextBox144.Text = Conversions.ToString(0);
@@ -1173,6 +1179,8 @@ namespace taldarel
         }
         private void TextBox72_TextChanged(object sender, EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox72.Text))
+                return;
             if (Conversions.ToDouble(TextBox72.Text) == 0.0)
             {
                 TextBox143.Text = Conversions.ToString(0);

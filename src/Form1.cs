@@ -11,6 +11,8 @@ namespace taldarel
             this.s11 = this.TextBox75.Text;
             this.y11 = this.TextBox74.Text;
             this.m11 = this.TextBox73.Text;
+            if (!Versioned.IsNumeric(this.s11) || !Versioned.IsNumeric(this.y11) || !Versioned.IsNumeric(this.m11))
+                return;
             this.as017 = Conversions.ToString(checked((long)Math.Round(Conversions.ToDouble(this.y11) * Conversions.ToDouble(this.m11)) | (long)Math.Round(Conversions.ToDouble(this.m11) * Conversions.ToDouble(this.y11))));
             this.d11 = Conversions.ToString(Conversions.ToDouble(this.as017) / 10000.0);
             this.TextBox71.Text = this.d11;
@@ -25,7 +27,7 @@ namespace taldarel
                 this.TextBox147.Text = Conversions.ToString(Conversions.ToDouble(this.TextBox69.Text) * 0.85);
             if (Conversions.ToDouble(this.TextBox75.Text) == 3.0)
                 this.TextBox147.Text = Conversions.ToString(Conversions.ToDouble(this.TextBox69.Text) * 0.8);
-            if (Conversions.ToDouble(this.TextBox65.Text) == 0.0)
+            if (Conversions.ToDouble(this.TextBox65.Text) < 0.1)
                 this.TextBox72.Text = Conversions.ToString(0);
             if (Conversions.ToDouble(this.TextBox65.Text) >= 0.1)
                 this.TextBox72.Text = Conversions.ToString(250);
@@ -161,6 +163,8 @@ namespace taldarel
             this.s12 = this.TextBox104.Text;
             this.y12 = this.TextBox103.Text;
             this.m12 = this.TextBox102.Text;
+            if (!Versioned.IsNumeric(this.s12) || !Versioned.IsNumeric(this.y12) || !Versioned.IsNumeric(this.m12))
+                return;
             this.as019 = Conversions.ToString(checked((long)Math.Round(Conversions.ToDouble(this.y12) * Conversions.ToDouble(this.m12)) | (long)Math.Round(Conversions.ToDouble(this.m12) * Conversions.ToDouble(this.y12))));
             this.d12 = Conversions.ToString(Conversions.ToDouble(this.as019) / 10000.0);
             this.TextBox100.Text = this.d12;
@@ -175,7 +179,7 @@ namespace taldarel
                 this.TextBox155.Text = Conversions.ToString(Conversions.ToDouble(this.TextBox98.Text) * 0.85);
             if (Conversions.ToDouble(this.TextBox104.Text) == 3.0)
                 this.TextBox155.Text = Conversions.ToString(Conversions.ToDouble(this.TextBox98.Text) * 0.8);
-            if (Conversions.ToDouble(this.TextBox97.Text) == 0.0)
+            if (Conversions.ToDouble(this.TextBox97.Text) < 0.1)
                 this.TextBox101.Text = Conversions.ToString(0);
             if (Conversions.ToDouble(this.TextBox97.Text) >= 0.1)
                 this.TextBox101.Text = Conversions.ToString(250);

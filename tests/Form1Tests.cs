@@ -44,6 +44,34 @@ namespace taldarel.Tests
             Assert.Equal("2", Get(panel, "TextBox181"));
         }
 
+        [Fact]
+        public void EmptyPowerBoxesCountAsNoRadiator()
+        {
+            Form1 panel = Open<Form1>("Button6");
+            foreach (int[] row in Rows)
+                Set(panel, "TextBox" + row[0], "");
+            Set(panel, "TextBox72", "1000");
+            Click(panel, "Button26");
+            Assert.Equal("1", Get(panel, "TextBox181"));
+        }
+
+        // A panel value under the first step gives no power, whatever an earlier panel gave.
+        [Theory]
+        [InlineData("Button10", new[] { 75, 74, 73, 72 })]
+        [InlineData("Button14", new[] { 104, 103, 102, 101 })]
+        public void PowerUnderTheFirstStepIsZero(string button, int[] boxes)
+        {
+            Form1 panel = Open<Form1>("Button6");
+            foreach (string height in new[] { "60", "11" })
+            {
+                Set(panel, "TextBox" + boxes[0], "1");
+                Set(panel, "TextBox" + boxes[1], height);
+                Set(panel, "TextBox" + boxes[2], "101");
+                Click(panel, button);
+            }
+            Assert.Equal("0", Get(panel, "TextBox" + boxes[3]));
+        }
+
         // Power steps start at 0.1, 0.26, ... 3.71 of the panel value; types 1 and 3 weigh the typed value by 1 and 0.8.
         [Theory]
         [InlineData("1", "11", "101", "0", "222.2")]
