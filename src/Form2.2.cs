@@ -6,6 +6,8 @@ namespace taldarel
     {
         private void TextBox86_TextChanged(object sender, System.EventArgs e)
         {
+            if (!Versioned.IsNumeric(this.TextBox86.Text))
+                return;
             if (Conversions.ToDouble(this.TextBox86.Text) == 0)
             {
                 this.TextBox145.Text = 0.ToString();
@@ -73,6 +75,8 @@ namespace taldarel
 
         private void TextBox79_TextChanged(object sender, System.EventArgs e)
         {
+            if (!Versioned.IsNumeric(this.TextBox79.Text))
+                return;
             if (Conversions.ToDouble(this.TextBox79.Text) == 0)
             {
                 this.TextBox144.Text = 0.ToString();
@@ -140,6 +144,8 @@ namespace taldarel
 
         private void TextBox72_TextChanged(object sender, System.EventArgs e)
         {
+            if (!Versioned.IsNumeric(this.TextBox72.Text))
+                return;
             if (Conversions.ToDouble(this.TextBox72.Text) == 0)
             { 
                 this.TextBox143.Text = 0.ToString();
@@ -207,6 +213,8 @@ namespace taldarel
 
         private void TextBox101_TextChanged(object sender, System.EventArgs e)
         {
+            if (!Versioned.IsNumeric(this.TextBox101.Text))
+                return;
             if (Conversions.ToDouble(this.TextBox101.Text) == 0)
             {
                 this.TextBox142.Text = 0.ToString();

@@ -711,6 +711,8 @@ namespace taldarel
 
         private void TextBox59_TextChanged(object sender, EventArgs e)
         {
+            if (!Microsoft.VisualBasic.CompilerServices.Versioned.IsNumeric(TextBox59.Text))
+                return;
             if (Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(TextBox59.Text) == 0d)
             {
                 TextBox150.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
@@ -778,6 +780,8 @@ namespace taldarel
 
         private void TextBox54_TextChanged(object sender, EventArgs e)
         {
+            if (!Microsoft.VisualBasic.CompilerServices.Versioned.IsNumeric(TextBox54.Text))
+                return;
             if (Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(TextBox54.Text) == 0d)
             {
                 TextBox149.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
@@ -845,6 +849,8 @@ namespace taldarel
 
         private void TextBox47_TextChanged(object sender, EventArgs e)
         {
+            if (!Microsoft.VisualBasic.CompilerServices.Versioned.IsNumeric(TextBox47.Text))
+                return;
             if (Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(TextBox47.Text) == 0d)
             {
                 TextBox148.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
@@ -912,6 +918,8 @@ namespace taldarel
 
         private void TextBox91_TextChanged(object sender, EventArgs e)
         {
+            if (!Microsoft.VisualBasic.CompilerServices.Versioned.IsNumeric(TextBox91.Text))
+                return;
             if (Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(TextBox91.Text) == 0d)
             {
                 TextBox146.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);

@@ -6,6 +6,8 @@ namespace taldarel
     {
         private void TextBox6_TextChanged(object sender, System.EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox6.Text))
+                return;
             if (Conversions.ToDouble(TextBox6.Text) == 0.0)
             {
                 TextBox154.Text = Conversions.ToString(0);
@@ -100,6 +102,8 @@ namespace taldarel
 
         private void TextBox11_TextChanged(object sender, System.EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox11.Text))
+                return;
             if (Conversions.ToDouble(TextBox11.Text) == 0.0)
             {
                 TextBox153.Text = Conversions.ToString(0);
@@ -194,6 +198,8 @@ namespace taldarel
 
         private void TextBox18_TextChanged(object sender, System.EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox18.Text))
+                return;
             if (Conversions.ToDouble(TextBox18.Text) == 0.0)
             {
                 TextBox152.Text = Conversions.ToString(0);
@@ -288,6 +294,8 @@ namespace taldarel
 
         private void TextBox25_TextChanged(object sender, System.EventArgs e)
         {
+            if (!Versioned.IsNumeric(TextBox25.Text))
+                return;
             if (Conversions.ToDouble(TextBox25.Text) == 0.0)
             {
                 TextBox151.Text = Conversions.ToString(0);

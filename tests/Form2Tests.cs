@@ -13,5 +13,14 @@ namespace taldarel.Tests
             Assert.Equal(60, slices.Controls.Count);
             AssertLookups(slices, Rows.Take(12).ToArray());
         }
+
+        [Fact]
+        public void EmptyPowerBoxesWaitForTheNextNumber()
+        {
+            Form2 slices = Open<Form2>("Button17");
+            foreach (int[] row in Rows.Take(12))
+                Set(slices, "TextBox" + row[0], "");
+            AssertLookups(slices, Rows.Take(12).ToArray());
+        }
     }
 }
