@@ -3,8 +3,6 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-// End of VB project level imports
-
 
 namespace taldarel
 {
