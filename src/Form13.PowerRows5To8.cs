@@ -10,10 +10,10 @@ namespace taldarel
                 return;
             if (Conversions.ToDouble(this.TextBox59.Text) == 0d)
             {
-                this.TextBox150.Text = StringType.FromObject(0);
-                this.TextBox167.Text = StringType.FromObject(0);
-                this.TextBox184.Text = StringType.FromObject(0);
-                this.TextBox40.Text = StringType.FromObject(0);
+                this.TextBox150.Text = Conversions.ToString(0);
+                this.TextBox167.Text = Conversions.ToString(0);
+                this.TextBox184.Text = Conversions.ToString(0);
+                this.TextBox40.Text = Conversions.ToString(0);
             }
 
             if (Conversions.ToDouble(this.TextBox59.Text) == 250d)
@@ -107,10 +107,10 @@ namespace taldarel
                 return;
             if (Conversions.ToDouble(this.TextBox54.Text) == 0d)
             {
-                this.TextBox149.Text = StringType.FromObject(0);
-                this.TextBox166.Text = StringType.FromObject(0);
-                this.TextBox183.Text = StringType.FromObject(0);
-                this.TextBox41.Text = StringType.FromObject(0);
+                this.TextBox149.Text = Conversions.ToString(0);
+                this.TextBox166.Text = Conversions.ToString(0);
+                this.TextBox183.Text = Conversions.ToString(0);
+                this.TextBox41.Text = Conversions.ToString(0);
             }
 
             if (Conversions.ToDouble(this.TextBox54.Text) == 250d)
@@ -204,10 +204,10 @@ namespace taldarel
                 return;
             if (Conversions.ToDouble(this.TextBox47.Text) == 0d)
             {
-                this.TextBox148.Text = StringType.FromObject(0);
-                this.TextBox165.Text = StringType.FromObject(0);
-                this.TextBox182.Text = StringType.FromObject(0);
-                this.TextBox42.Text = StringType.FromObject(0);
+                this.TextBox148.Text = Conversions.ToString(0);
+                this.TextBox165.Text = Conversions.ToString(0);
+                this.TextBox182.Text = Conversions.ToString(0);
+                this.TextBox42.Text = Conversions.ToString(0);
             }
 
             if (Conversions.ToDouble(this.TextBox47.Text) == 250d)
@@ -301,10 +301,10 @@ namespace taldarel
                 return;
             if (Conversions.ToDouble(this.TextBox91.Text) == 0d)
             {
-                this.TextBox146.Text = StringType.FromObject(0);
-                this.TextBox163.Text = StringType.FromObject(0);
-                this.TextBox180.Text = StringType.FromObject(0);
-                this.TextBox43.Text = StringType.FromObject(0);
+                this.TextBox146.Text = Conversions.ToString(0);
+                this.TextBox163.Text = Conversions.ToString(0);
+                this.TextBox180.Text = Conversions.ToString(0);
+                this.TextBox43.Text = Conversions.ToString(0);
             }
 
             if (Conversions.ToDouble(this.TextBox91.Text) == 250d)
