@@ -12,8 +12,6 @@ namespace taldarel
     [DesignerGenerated]
     public partial class Form13 : Form
     {
-        private string d;
-
         private string c1;
 
         private string c2;
